@@ -12,5 +12,5 @@ install:
 start: build
 	fastcgi-mono-server4 --applications=/:$(CURDIR)/$(B) --socket=tcp:127.0.0.1:9000 & trap 'kill $$!' INT; nginx -c $(CURDIR)/nginx.conf
 
-test: build
+test:
 	bash tests/run
