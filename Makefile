@@ -1,4 +1,4 @@
-B = src/2024/850/851/850851/WebApplication1
+B = WebApplication1
 
 build:
 	mkdir -p $(B)/bin
